@@ -28,9 +28,9 @@ public class SceneSelect : MonoBehaviour {
         // chosen and the info text is left unchanged.
         for (int i = 0; i < levelList.Count; i++)
         {
-            if (levelList[i].GetComponent<_SceneButton>().data.sceneName == nowScene)
+            if (levelList[i].GetComponent<SceneButton>().data.sceneName == nowScene)
             {
-                levelList[i].GetComponent<_SceneButton>().OnClick();
+                levelList[i].GetComponent<SceneButton>().OnClick();
             }
         }
     }
