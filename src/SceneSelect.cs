@@ -15,7 +15,7 @@ public class SceneSelect : MonoBehaviour {
         // return at least list.Count objects.
         List<string> list = Main.Sington().GetKeysBySchema("SceneData");
         levelList = sceneCreator.MakeList(list.Count);
-        for (int i = 0; i < levelList.Count; i++)
+        for (int i = 0; i < list.Count; i++)
         {
             levelList[i].GetComponent<SceneButton>().LoadData(list[i]);
         }
@@ -26,7 +26,7 @@ public class SceneSelect : MonoBehaviour {
         string nowScene = Main.Sington().GetUserData().nowScene;
         // Every button whose scene matches nowScene is clicked. If none matches, no level is
         // chosen and the info text is left unchanged.
-        for (int i = 0; i < levelList.Count; i++)
+        for (int i = 0; i < list.Count; i++)
         {
             if (levelList[i].GetComponent<SceneButton>().data.sceneName == nowScene)
             {
@@ -36,7 +36,7 @@ public class SceneSelect : MonoBehaviour {
     }
     void transformIndex(int importIndex)
     {
-        importIndex = Mathf.Clamp(importIndex, 0, levelList.Count - 1); 
+        index = Mathf.Clamp(importIndex, 0, levelList.Count - 1); 
     }
     void FreashInfo(NotificationCenter.Notification note)
     {
