@@ -55,11 +55,11 @@ public class SceneSelect : MonoBehaviour {
         index++;
         transformIndex(index);
     }
-    void sceneButtonIndex(int importindex)
+    void sceneButtonIndex(int importIndex)
     {
-        importindex /= levelList.Count;
-        UITween[] logs = levelList[importindex].GetComponents<UITween>();
-        if (importindex == index / levelList.Count)
+        importIndex /= levelList.Count;
+        UITween[] logs = levelList[importIndex].GetComponents<UITween>();
+        if (importIndex == index / levelList.Count)
         {
             for (int i = 0; i < logs.Length; i++)
             {
@@ -69,7 +69,7 @@ public class SceneSelect : MonoBehaviour {
                 }
             }
         }
-        else if (importindex == (index - 1) / levelList.Count)
+        else if (importIndex == (index - 1) / levelList.Count)
         {
             for (int i = 0; i < logs.Length; i++)
             {
@@ -79,7 +79,7 @@ public class SceneSelect : MonoBehaviour {
                 }
             }
         }
-        else if (importindex == (index + 1) / levelList.Count)
+        else if (importIndex == (index + 1) / levelList.Count)
         {
             for (int i = 0; i < logs.Length; i++)
             {
